@@ -6,14 +6,10 @@ using Xunit;
 namespace Brisalin.IBOSS.PRD.Basics.BaseResources.Tests {
     // One class, so that the tests that set the static Culture never run beside those that read titles.
     public class FormTitlesTests {
-        static PropertyInfo[] Titles() {
-            return typeof(FormTitles).GetProperties(BindingFlags.Public | BindingFlags.Static)
-                .Where(p => p.PropertyType == typeof(string)).ToArray();
-        }
-
         [Fact]
         public void EveryTypedPropertyReturnsItsTitleFromTheEmbeddedResources() {
-            var titles = Titles();
+            var titles = typeof(FormTitles).GetProperties(BindingFlags.Public | BindingFlags.Static)
+                .Where(p => p.PropertyType == typeof(string)).ToArray();
             Assert.Equal(263, titles.Length);
             foreach (var title in titles) {
                 Assert.Equal(title.Name, (string)title.GetValue(null));
